@@ -173,6 +173,29 @@ namespace WelraVan
     }
     
     /// <summary>
+    /// Event interface of the dialog source. The runtime reads ComEventInterface to find the
+    /// provider for a source object and constructs it with that object.
+    /// </summary>
+    [ComEventInterface(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider))]
+    public interface __xnDialogs_Event
+    {
+        void add_WMCommand(__xnDialogs_WMCommandEventHandler handler);
+        void remove_WMCommand(__xnDialogs_WMCommandEventHandler handler);
+        void add_InitDialog(__xnDialogs_InitDialogEventHandler handler);
+        void remove_InitDialog(__xnDialogs_InitDialogEventHandler handler);
+        void add_FileChange(__xnDialogs_FileChangeEventHandler handler);
+        void remove_FileChange(__xnDialogs_FileChangeEventHandler handler);
+        void add_FolderChange(__xnDialogs_FolderChangeEventHandler handler);
+        void remove_FolderChange(__xnDialogs_FolderChangeEventHandler handler);
+        void add_DialogOK(__xnDialogs_DialogOKEventHandler handler);
+        void remove_DialogOK(__xnDialogs_DialogOKEventHandler handler);
+        void add_TypeChange(__xnDialogs_TypeChangeEventHandler handler);
+        void remove_TypeChange(__xnDialogs_TypeChangeEventHandler handler);
+        void add_DialogClose(__xnDialogs_DialogCloseEventHandler handler);
+        void remove_DialogClose(__xnDialogs_DialogCloseEventHandler handler);
+    }
+    
+    /// <summary>
     /// Turns .NET event add/remove into COM connection-point Advise/Unadvise calls. The connection
     /// point and the helper list are created on the first add. They are released when the last
     /// helper is removed, and the next add creates them again.
@@ -659,9 +682,44 @@ namespace WelraVan
         {
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
+        ~__xnDialogs_EventProvider()
+        {
+            this.FinalizeCore();
+        }
+        /// <summary>
+        /// Unadvises every helper still in the list and releases the connection point. It also
+        /// runs on the finalizer thread, so an exception here is swallowed.
+        /// </summary>
+        private void FinalizeCore()
+        {
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int tmpCount = this.m_aEventSinkHelpers.Count;
+                    int tmpIndex = 0;
+                    for (
+                    ; (tmpIndex < tmpCount); 
+                    tmpIndex = (tmpIndex + 1))
+                    {
+                        __xnDialogs_SinkHelper tmpSinkHelper = ((__xnDialogs_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+        }
         public void Dispose()
         {
-            this.Finalize();
+            this.FinalizeCore();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -705,6 +763,16 @@ namespace WelraVan
             this.m_dwCookie = 0;
             this.m_OnTimerDelegate = null;
         }
+    }
+    
+    /// <summary>
+    /// Event interface of the timer source, found by the runtime through ComEventInterface.
+    /// </summary>
+    [ComEventInterface(typeof(__xnTimer), typeof(__xnTimer_EventProvider))]
+    public interface __xnTimer_Event
+    {
+        void add_OnTimer(__xnTimer_OnTimerEventHandler handler);
+        void remove_OnTimer(__xnTimer_OnTimerEventHandler handler);
     }
     
     /// <summary>
@@ -813,9 +881,44 @@ namespace WelraVan
         {
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
+        ~__xnTimer_EventProvider()
+        {
+            this.FinalizeCore();
+        }
+        /// <summary>
+        /// Unadvises every helper still in the list and releases the connection point. It also
+        /// runs on the finalizer thread, so an exception here is swallowed.
+        /// </summary>
+        private void FinalizeCore()
+        {
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int tmpCount = this.m_aEventSinkHelpers.Count;
+                    int tmpIndex = 0;
+                    for (
+                    ; (tmpIndex < tmpCount); 
+                    tmpIndex = (tmpIndex + 1))
+                    {
+                        __xnTimer_SinkHelper tmpSinkHelper = ((__xnTimer_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+        }
         public void Dispose()
         {
-            this.Finalize();
+            this.FinalizeCore();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -920,5 +1023,16 @@ namespace WelraVan
         efLf = 1,
         
         efNoFolding = 2,
+    }
+    
+    /// <summary>
+    /// Windows GetSystemMetrics indices, at their Windows values, as xnGetSystemMetrics takes them.
+    /// </summary>
+    public enum xn_eSystemMetrics
+    {
+        
+        SM_CXSCREEN = 0,
+        
+        SM_CYSCREEN = 1,
     }
 }
