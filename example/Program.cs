@@ -3,6 +3,26 @@ using System;
 using WelraVan;
 using Stubs;
 
+if (args.Length == 0)
+{
+    Console.Error.WriteLine("usage: dotnet run --project example -- TEXT...");
+    return 1;
+}
+
+_xnMD5 md5 = new xnMD5();
+foreach (string arg in args)
+{
+    string text = arg;
+    Console.WriteLine($"{arg}: {md5.xnMD5(ref text)}");
+}
+
+_xnGuiXP gui = new xnGuiXP();
+Console.WriteLine($"Who created me: {gui.xnWhoCreatedMe()}");
+Console.WriteLine($"XP interface active: {gui.xnXPInterfaceActive()}");
+Console.WriteLine($"Fonts DPI: {gui.xnGetFontsDPI()}");
+Console.WriteLine($"Screen: {gui.xnGetSystemMetrics(xn_eSystemMetrics.SM_CXSCREEN)} x {gui.xnGetSystemMetrics(xn_eSystemMetrics.SM_CYSCREEN)}");
+Console.WriteLine($"Aspect ratio: {gui.xnGetAspectRatio()}");
+
 var dialogs = new xnDialogs();
 var timer = new xnTimer();
 var dialogEvents = ComEvents.Provider<__xnDialogs_Event>(dialogs);
@@ -55,3 +75,4 @@ dialogs.DialogOK(ref bCancel);
 dialogs.DialogClose();
 timer.OnTimer();
 Console.WriteLine("Done.");
+return 0;
