@@ -43,15 +43,9 @@ namespace Stubs
         }
 
         /// <summary>
-        /// The sinks advised now, as T, in advise order; a copy, so a sink may unadvise while called.
+        /// The sinks advised now, in advise order; a copy, so a sink may unadvise while called.
         /// </summary>
-        internal List<T> Sinks<T>()
-        {
-            var sinks = new List<T>();
-            foreach (object sink in m_Sinks.Values)
-                sinks.Add((T)sink);
-            return sinks;
-        }
+        internal List<object> Sinks() => new List<object>(m_Sinks.Values);
 
         public void Advise(object pUnkSink, out int pdwCookie)
         {

@@ -10,43 +10,43 @@ namespace Stubs
 
         public void WMCommand(int hDlg, ref int wParam, ref int lParam)
         {
-            foreach (__xnDialogs sink in m_ConnectionPoint.Sinks<__xnDialogs>())
+            foreach (__xnDialogs sink in m_ConnectionPoint.Sinks())
                 sink.WMCommand(hDlg, ref wParam, ref lParam);
         }
 
         public void InitDialog(int hDlg)
         {
-            foreach (__xnDialogs sink in m_ConnectionPoint.Sinks<__xnDialogs>())
+            foreach (__xnDialogs sink in m_ConnectionPoint.Sinks())
                 sink.InitDialog(hDlg);
         }
 
         public void FileChange(int hDlg)
         {
-            foreach (__xnDialogs sink in m_ConnectionPoint.Sinks<__xnDialogs>())
+            foreach (__xnDialogs sink in m_ConnectionPoint.Sinks())
                 sink.FileChange(hDlg);
         }
 
         public void FolderChange(int hDlg)
         {
-            foreach (__xnDialogs sink in m_ConnectionPoint.Sinks<__xnDialogs>())
+            foreach (__xnDialogs sink in m_ConnectionPoint.Sinks())
                 sink.FolderChange(hDlg);
         }
 
         public void DialogOK(ref bool bCancel)
         {
-            foreach (__xnDialogs sink in m_ConnectionPoint.Sinks<__xnDialogs>())
+            foreach (__xnDialogs sink in m_ConnectionPoint.Sinks())
                 sink.DialogOK(ref bCancel);
         }
 
         public void TypeChange(int hDlg)
         {
-            foreach (__xnDialogs sink in m_ConnectionPoint.Sinks<__xnDialogs>())
+            foreach (__xnDialogs sink in m_ConnectionPoint.Sinks())
                 sink.TypeChange(hDlg);
         }
 
         public void DialogClose()
         {
-            foreach (__xnDialogs sink in m_ConnectionPoint.Sinks<__xnDialogs>())
+            foreach (__xnDialogs sink in m_ConnectionPoint.Sinks())
                 sink.DialogClose();
         }
     }

@@ -10,7 +10,7 @@ namespace Stubs
 
         public void OnTimer()
         {
-            foreach (__xnTimer sink in m_ConnectionPoint.Sinks<__xnTimer>())
+            foreach (__xnTimer sink in m_ConnectionPoint.Sinks())
                 sink.OnTimer();
         }
     }
