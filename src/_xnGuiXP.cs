@@ -8,7 +8,7 @@ namespace WelraVan
     /// Bound to the component's interface by this GUID, so it must match the registered type
     /// library or the cast from the COM object fails.
     /// </summary>
-    [Guid("b6027f6c-1af2-4342-a26e-1e53cafd727d"), TypeLibType((short)0x10D0), ComImport]
+    [Guid("b6027f6c-1af2-4342-a26e-1e53cafd727d"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface _xnGuiXP
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030000)]

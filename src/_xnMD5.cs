@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace WelraVan
 {
-    [Guid("d606b025-98ae-4223-889c-0c8229ac54a6"), ComImport, TypeLibType((short)0x10D0)]
+    [Guid("d606b025-98ae-4223-889c-0c8229ac54a6"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _xnMD5
     {
         /// <summary>
