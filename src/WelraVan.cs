@@ -156,8 +156,8 @@ namespace WelraVan
             }
         }
         /// <summary>
-        /// All fields start empty. The provider fills the cookie and one delegate after Advise
-        /// succeeds.
+        /// All fields start empty. Advise fills the cookie, and the provider one delegate after
+        /// Advise succeeds.
         /// </summary>
         internal __xnDialogs_SinkHelper()
         {
@@ -219,7 +219,6 @@ namespace WelraVan
         /// </summary>
         private void Init()
         {
-			IConnectionPoint tmpConnectionPoint = null;
             Guid tmpIID = new Guid(new byte[] {
                         75,
                         227,
@@ -239,8 +238,7 @@ namespace WelraVan
                         152});
             // If the container has no such connection point, the COM call fails here and the add
             // that triggered Init fails with it.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = tmpConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
         public void add_WMCommand(__xnDialogs_WMCommandEventHandler handler)
@@ -257,11 +255,9 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper tmpSinkHelper = new __xnDialogs_SinkHelper();
-                int tmpCookie = 0;
                 // Advise runs before the helper is stored. If Advise throws, the list is unchanged
                 // and no cookie is left orphaned.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_WMCommandDelegate = handler;
                 // Adding the same handler twice advises two helpers, so it runs twice per event.
                 // Each remove detaches only one of them.
@@ -336,9 +332,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper tmpSinkHelper = new __xnDialogs_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_InitDialogDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -394,9 +388,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper tmpSinkHelper = new __xnDialogs_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_FileChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -452,9 +444,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper tmpSinkHelper = new __xnDialogs_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_FolderChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -510,9 +500,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper tmpSinkHelper = new __xnDialogs_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_DialogOKDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -568,9 +556,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper tmpSinkHelper = new __xnDialogs_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_TypeChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -626,9 +612,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper tmpSinkHelper = new __xnDialogs_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_DialogCloseDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -790,7 +774,6 @@ namespace WelraVan
         /// </summary>
         private void Init()
         {
-			IConnectionPoint tmpConnectionPoint = null;
             Guid tmpIID = new Guid(new byte[] {
                         66,
                         117,
@@ -808,8 +791,7 @@ namespace WelraVan
                         1,
                         8,
                         119});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = tmpConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
         public void add_OnTimer(__xnTimer_OnTimerEventHandler handler)
@@ -822,10 +804,8 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnTimer_SinkHelper tmpSinkHelper = new __xnTimer_SinkHelper();
-                int tmpCookie = 0;
                 // Advise runs first, so a failing Advise leaves no helper in the list.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnTimerDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
